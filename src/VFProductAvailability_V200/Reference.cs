@@ -58,6 +58,44 @@ namespace SolveLin.VFProductAvailability_V200 {
             "Binder_checkProductAvailability", ReplyAction="*")]
         System.Threading.Tasks.Task<SolveLin.VFProductAvailability_V200.checkProductAvailabilityResponse> checkProductAvailabilityAsync(SolveLin.VFProductAvailability_V200.checkProductAvailabilityRequest request);
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class Header {
+        
+        public string Username;
+        
+        public string Password;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class Status {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class AvailabilityObjectRequestType {
+        
+        public string PhoneNumber;
+        
+        public string PostCode;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class AvailabilityObjectResponseType {
+        
+        public string PhoneNumber;
+        
+        public string PostCode;
+        
+        public bool Available;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class ProductAvailabilityServices_PortTypeClient : System.ServiceModel.ClientBase<SolveLin.VFProductAvailability_V200.ProductAvailabilityServices_PortType> {
+        
+        public SolveLin.VFProductAvailability_V200.checkProductAvailabilityResponse checkProductAvailability(SolveLin.VFProductAvailability_V200.checkProductAvailabilityRequest request) {
+            return base.Channel.checkProductAvailability(request);
+        }
+    }
 }
 
 #pragma warning restore 1591
